@@ -13,21 +13,21 @@ namespace LoanCalculator.Tests {
 		public class Tab {
 			public int Index;
 			public string Name;
-			public string File;
+			public string FileName;
 			public string[] Boxes;
 		}
 
 		private static readonly string[] allTerms = { "LE6M", "LE1Y", "LE3Y", "LE5Y", "GT5Y", "Discount" };
-		private static readonly Tab commercial = new Tab { Index = 0, Name = "Commercial", File = "CommercialInterest.txt", Boxes = allTerms };
-		private static readonly Tab providentFund = new Tab { Index = 1, Name = "ProvidentFund", File = "ProvidentFundInterest.txt", Boxes = new[] { "LE5Y", "GT5Y", "Discount" } };
-		private static readonly Tab userDefine = new Tab { Index = 2, Name = "UserDefine", File = "UserDefineInterest.txt", Boxes = allTerms };
+		private static readonly Tab commercial = new Tab { Index = 0, Name = "Commercial", FileName = "CommercialInterest.txt", Boxes = allTerms };
+		private static readonly Tab providentFund = new Tab { Index = 1, Name = "ProvidentFund", FileName = "ProvidentFundInterest.txt", Boxes = new[] { "LE5Y", "GT5Y", "Discount" } };
+		private static readonly Tab userDefine = new Tab { Index = 2, Name = "UserDefine", FileName = "UserDefineInterest.txt", Boxes = allTerms };
 		private static readonly Tab[] tabs = { commercial, providentFund, userDefine };
 
 		private readonly string[][] files;
 		private readonly FormInterests form = new FormInterests();
 
 		public FormInterestsTests() {
-			files = tabs.Select(t => System.IO.File.ReadAllLines(Path(t))).ToArray();
+			files = tabs.Select(t => File.ReadAllLines(FilePath(t))).ToArray();
 			Interests.ReadInterests(Interests.CommercialInterest);
 			Interests.ReadInterests(Interests.ProvidentFundInterest);
 			Interests.ReadInterests(Interests.UserDefineInterest);
@@ -37,20 +37,24 @@ namespace LoanCalculator.Tests {
 		public void Dispose() {
 			form.Dispose();
 			foreach (Tab tab in tabs) {
-				System.IO.File.WriteAllLines(Path(tab), files[tab.Index]);
+				File.WriteAllLines(FilePath(tab), files[tab.Index]);
 			}
 		}
 
-		private static string Path(Tab tab) {
-			return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tab.File);
+		private static string FilePath(Tab tab) {
+			return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tab.FileName);
 		}
 
 		private T Find<T>(string name) where T : Control {
 			return (T)form.Controls.Find(name, true).Single();
 		}
 
+		private TabControl Tabs {
+			get { return Find<TabControl>("tabControlInterest"); }
+		}
+
 		private ListView List(Tab tab) {
-			return Find<TabControl>("tabControlInterest").TabPages[tab.Index].Controls.OfType<ListView>().Single();
+			return Tabs.TabPages[tab.Index].Controls.OfType<ListView>().Single();
 		}
 
 		private DateTimePicker Picker(Tab tab) {
@@ -65,8 +69,8 @@ namespace LoanCalculator.Tests {
 		/// Shows the tab and presses its button with the given text.
 		/// </summary>
 		private System.Collections.Generic.List<Dialogs.Shown> Press(Tab tab, string text, bool yes = false) {
-			Find<TabControl>("tabControlInterest").SelectedIndex = tab.Index;
-			Button button = Find<TabControl>("tabControlInterest").SelectedTab.Controls.OfType<Button>().Single(b => b.Text == text);
+			Tabs.SelectedIndex = tab.Index;
+			Button button = Tabs.SelectedTab.Controls.OfType<Button>().Single(b => b.Text == text);
 			return Dialogs.Answer(button.PerformClick, yes);
 		}
 
@@ -78,7 +82,7 @@ namespace LoanCalculator.Tests {
 		/// Selects a row and gives its cells.
 		/// </summary>
 		private string[] Select(Tab tab, int row) {
-			Find<TabControl>("tabControlInterest").SelectedIndex = tab.Index;
+			Tabs.SelectedIndex = tab.Index;
 			List(tab).Items[row].Selected = true;
 			return Cells(List(tab).Items[row]);
 		}
@@ -110,11 +114,11 @@ namespace LoanCalculator.Tests {
 				AssertInputsShow(tab, Select(tab, 1));
 			}
 
-			Find<TabControl>("tabControlInterest").SelectedIndex = commercial.Index;
+			Tabs.SelectedIndex = commercial.Index;
 			List(providentFund).Items[2].Selected = true;
 			Assert.Equal(Cells(List(providentFund).Items[1]).Skip(2), Boxes(providentFund).Select(b => b.Text));
 
-			Find<TabControl>("tabControlInterest").SelectedIndex = providentFund.Index;
+			Tabs.SelectedIndex = providentFund.Index;
 			AssertInputsShow(providentFund, Cells(List(providentFund).Items[2]));
 		}
 
@@ -165,7 +169,7 @@ namespace LoanCalculator.Tests {
 				Assert.Equal(parseError, Assert.Single(shown).Text);
 				Assert.Equal(count, List(tab).Items.Count);
 				Press(tab, "存文件");
-				Assert.Equal(files[tab.Index], System.IO.File.ReadAllLines(Path(tab)));
+				Assert.Equal(files[tab.Index], File.ReadAllLines(FilePath(tab)));
 			}
 		}
 
@@ -199,7 +203,7 @@ namespace LoanCalculator.Tests {
 				Press(tab, "删除");
 				Press(tab, "存文件");
 
-				Assert.Equal(files[tab.Index].Skip(1), System.IO.File.ReadAllLines(Path(tab)));
+				Assert.Equal(files[tab.Index].Skip(1), File.ReadAllLines(FilePath(tab)));
 			}
 		}
 
