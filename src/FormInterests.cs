@@ -95,16 +95,17 @@ namespace LoanCalculator {
 						discount = Convert.ToDouble(this.textBoxInterestCommercialAllDiscount.Text);
 						for (int i = 0; i < this.listViewCommercialLoanInterest.Items.Count; i++) {
 							// Sub-item 7 is the discount column. Sub-item 0 is the sequence number
-							// and 1 is the date. This only rewrites the text shown in the list
-							// view; the Interests tables are not touched here.
+							// and 1 is the date. The Interests table is set after the loop.
 							this.listViewCommercialLoanInterest.Items[i].SubItems[7].Text = discount.ToString();
 						}
+						Interests.CommercialInterest.SetAllDiscount(discount);
 						break;
 					case "自定义利率":
 						discount = Convert.ToDouble(this.textBoxInterestUserDefineAllDiscount.Text);
 						for (int i = 0; i < this.listViewUserDefineLoanInterest.Items.Count; i++) {
 							this.listViewUserDefineLoanInterest.Items[i].SubItems[7].Text = discount.ToString();
 						}
+						Interests.UserDefineInterest.SetAllDiscount(discount);
 						break;
 				}
 				// This is reached even when the tab matches no case, so the flag can be set

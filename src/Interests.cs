@@ -78,6 +78,15 @@ namespace LoanCalculator {
 		}
 
 		/// <summary>
+		/// 将所有行的折扣（每行最后一个值）设为给定值
+		/// </summary>
+		public void SetAllDiscount(double discount) {
+			foreach (KeyValuePair<DateTime, double[]> row in this.rows) {
+				row.Value[row.Value.Length - 1] = discount;
+			}
+		}
+
+		/// <summary>
 		/// 将利率逐行显示在列表中：序号、日期、各期限利率、折扣
 		/// </summary>
 		/// <param name="listView">显示利率的列表</param>

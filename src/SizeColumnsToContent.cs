@@ -50,8 +50,7 @@ namespace LoanCalculator
                     ocol.HeaderText = dtcol.ColumnName;
                     ocol.MappingName = dtcol.ColumnName;
                     ocol.NullText = "";
-                    // maxwid starts at the header width and then gathers every scanned cell width.
-                    // It holds a sum, not a maximum.
+                    // maxwid starts at the header width and keeps the widest scanned cell.
                     int maxwid = (int)g.MeasureString(ocol.HeaderText, dataGrid.Font).Width;
                     for (int r = 0; r < nRowsToScan; r++)
                     {
@@ -61,17 +60,15 @@ namespace LoanCalculator
                         if (null != row[dtcol.ColumnName])
                         {
                             int wid = (int)g.MeasureString(row.ItemArray[c].ToString(), dataGrid.Font).Width;
-                            maxwid += wid;
+                            maxwid = Math.Max(maxwid, wid);
                         }
                     }
 
-                    // Gives an average that includes the header. For example, a header of 40 and
-                    // cells of 20 and 30 give 90 / 2 + 3 = 48. With zero rows this divides by
-                    // zero, and the catch reports it.
-                    ocol.Width = maxwid / nRowsToScan + more;
+                    // The widest value plus 3 pixels. A header of 40 and cells of 20 and 30 give 43.
+                    ocol.Width = maxwid + more;
                     ts.GridColumnStyles.Add(ocol);
                     // The returned total adds 2 more per column beyond each column width.
-                    sumSize += maxwid / nRowsToScan + more + 2;
+                    sumSize += maxwid + more + 2;
                 }
                 dataGrid.TableStyles.Add(ts);
             }
@@ -119,8 +116,8 @@ namespace LoanCalculator
                         }
                     }
 
-                    // Unlike the grid version, this uses the true maximum plus 15 pixels. A header
-                    // of 40 and cells of 20 and 30 give 55.
+                    // Like the grid version, this uses the widest value, but plus 15 pixels. A
+                    // header of 40 and cells of 20 and 30 give 55.
                     listView.Columns[c].Width = maxwid + more + 3 * 4;
                 }
 

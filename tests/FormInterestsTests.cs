@@ -193,6 +193,9 @@ namespace LoanCalculator.Tests {
 				Find<TextBox>("textBoxInterest" + tab.Name + "AllDiscount").Text = "8.5";
 				Press(tab, "设置所有折扣为");
 				Assert.All(List(tab).Items.Cast<ListViewItem>(), i => Assert.Equal("8.5", i.SubItems[7].Text));
+
+				Press(tab, "存文件");
+				Assert.All(File.ReadAllLines(FilePath(tab)), l => Assert.Equal("8.5", l.Split('\t')[6]));
 			}
 		}
 

@@ -38,30 +38,31 @@ namespace LoanCalculator.Tests {
 		}
 
 		[Fact]
-		public void DataGridColumnsGetWidthsAndTotal() {
+		public void DataGridColumnsFitWidestCellOrHeader() {
 			using (DataGrid grid = new DataGrid()) {
-				grid.DataSource = Table(new[] { "2015-10-24", "4.35" }, new[] { "2015-08-26", "4.6" });
+				grid.DataSource = Table(new[] { "2015-10-24", "4.35" }, new[] { "2015-10-24 00:00:00", "4.6" });
 
 				int total = SizeColumnsToContent.sizeDataGrid(grid, -1);
 
 				DataGridColumnStyle date = grid.TableStyles[0].GridColumnStyles[0];
 				DataGridColumnStyle rate = grid.TableStyles[0].GridColumnStyles[1];
-				Assert.Equal((Measure(grid, "Date") + Measure(grid, "2015-10-24") + Measure(grid, "2015-08-26")) / 2 + 3, date.Width);
-				Assert.Equal((Measure(grid, "Rate") + Measure(grid, "4.35") + Measure(grid, "4.6")) / 2 + 3, rate.Width);
+				Assert.Equal(Measure(grid, "2015-10-24 00:00:00") + 3, date.Width);
+				Assert.Equal(Measure(grid, "Rate") + 3, rate.Width);
 				Assert.Equal(date.Width + rate.Width + 4, total);
 			}
 		}
 
 		[Fact]
-		public void DataGridWithoutRowsReportsError() {
+		public void DataGridWithoutRowsFitsHeaders() {
 			using (DataGrid grid = new DataGrid()) {
 				grid.DataSource = Table();
 				int total = -1;
 
 				var shown = Dialogs.Answer(() => total = SizeColumnsToContent.sizeDataGrid(grid, -1));
 
-				Assert.Equal(new System.DivideByZeroException().Message, Assert.Single(shown).Text);
-				Assert.Equal(0, total);
+				Assert.Empty(shown);
+				Assert.Equal(Measure(grid, "Rate") + 3, grid.TableStyles[0].GridColumnStyles[1].Width);
+				Assert.Equal(Measure(grid, "Date") + Measure(grid, "Rate") + 10, total);
 			}
 		}
 	}
