@@ -282,14 +282,14 @@ namespace LoanCalculator {
 		/// <returns>false表示失败；true表示成功</returns>
 		private bool deleteInterest(string flag) {
 			try {
-				DateTime pickerDate;
+				DateTime rowDate;
 				switch (flag) {
 					case "商业贷款利率":
 						if (this.listViewCommercialLoanInterest.SelectedItems.Count > 0) {
 							// Rows are removed by effective date, taken from the selected row's
 							// date cell, so the date is treated as the row key.
-							pickerDate = Convert.ToDateTime(this.listViewCommercialLoanInterest.SelectedItems[0].SubItems[1].Text);
-							Interests.CommercialInterest.RemoveInterestValue(pickerDate);
+							rowDate = Convert.ToDateTime(this.listViewCommercialLoanInterest.SelectedItems[0].SubItems[1].Text);
+							Interests.CommercialInterest.RemoveInterestValue(rowDate);
 							Interests.CommercialInterest.FillListView(this.listViewCommercialLoanInterest, false);
 						} else {
 							// Nothing is removed here, but control still falls through and marks
@@ -299,8 +299,8 @@ namespace LoanCalculator {
 						break;
 					case "公积金贷款利率":
 						if (this.listViewProvidentFundLoanInterest.SelectedItems.Count > 0) {
-							pickerDate = Convert.ToDateTime(this.listViewProvidentFundLoanInterest.SelectedItems[0].SubItems[1].Text);
-							Interests.ProvidentFundInterest.RemoveInterestValue(pickerDate);
+							rowDate = Convert.ToDateTime(this.listViewProvidentFundLoanInterest.SelectedItems[0].SubItems[1].Text);
+							Interests.ProvidentFundInterest.RemoveInterestValue(rowDate);
 							Interests.ProvidentFundInterest.FillListView(this.listViewProvidentFundLoanInterest, false);
 						} else {
 							MessageBox.Show(this, "请先选中一个利率");
@@ -308,8 +308,8 @@ namespace LoanCalculator {
 						break;
 					case "自定义利率":
 						if (this.listViewUserDefineLoanInterest.SelectedItems.Count > 0) {
-							pickerDate = Convert.ToDateTime(this.listViewUserDefineLoanInterest.SelectedItems[0].SubItems[1].Text);
-							Interests.UserDefineInterest.RemoveInterestValue(pickerDate);
+							rowDate = Convert.ToDateTime(this.listViewUserDefineLoanInterest.SelectedItems[0].SubItems[1].Text);
+							Interests.UserDefineInterest.RemoveInterestValue(rowDate);
 							Interests.UserDefineInterest.FillListView(this.listViewUserDefineLoanInterest, false);
 						} else {
 							MessageBox.Show(this, "请先选中一个利率");
